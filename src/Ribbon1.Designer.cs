@@ -86,6 +86,7 @@ namespace Konvertor_za_MS.Excel_2013_2016_2019
 
 		internal Microsoft.Office.Tools.Ribbon.RibbonTab tab1;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button1;
 	}
 
     partial class ThisRibbonCollection
