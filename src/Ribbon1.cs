@@ -20,6 +20,8 @@ namespace Konvertor_za_MS.Excel_2013_2016_2019
         private void stari()
         {
             Range File = Globals.ThisAddIn.Application.Selection as Range;
+            if (File == null)
+                return;
             foreach (Range Polje in File.Cells)
             {
                 try
@@ -38,6 +40,9 @@ namespace Konvertor_za_MS.Excel_2013_2016_2019
         private void Button1_Click(object sender, RibbonControlEventArgs e)
         {
             Range File = Globals.ThisAddIn.Application.Selection as Range;
+            // A chart or shape selected instead of cells is no Range: there is nothing to convert.
+            if (File == null)
+                return;
             // Whole selected columns or rows are walked cell by cell, with an interop read and
             // write per cell. That is why the tip asks the user to wait.
             foreach (Range Polje in File.Cells)

@@ -11,7 +11,7 @@ namespace Tests
     public class Ribbon1Tests
     {
         // Starts the add-in as Excel does and hands back its only button.
-        private static RibbonButton Pokreni(Range selekcija, out RibbonBase ribbon)
+        private static RibbonButton Pokreni(object selekcija, out RibbonBase ribbon)
         {
             ThisAddIn addIn = new ThisAddIn(new Application { Selection = selekcija }, new ApplicationFactory());
             ribbon = Assert.Single(addIn.CreateRibbonObjects());
@@ -49,6 +49,9 @@ namespace Tests
 
             Assert.Equal(new object[] { "Љубав и ЊИВА, џем ЏЕМ", null, "Džep, ljubav i Njiva", "QWXY 123" },
                 selekcija.Cells.Cast<Range>().Select(celija => celija.Value2));
+
+            // A chart or shape is selected instead of cells: the click leaves it and throws nothing.
+            Pokreni(new object(), out ribbon).Klikni();
         }
     }
 }
