@@ -26,10 +26,8 @@ namespace Konvertor_za_MS.Excel_2013_2016_2019
             {
                 try
                 {
-                    Range cell = (Range)Polje;                    
-                    cell.Value2 = (Utils.LatinicauCirilicuiCirilicauLatinicu(Polje.Value2.ToString()));                   
-                    Range cell1 = (Range)Polje;
-                    cell1.Value2 = (Utils.ispravak(Polje.Value2.ToString()));
+                    Polje.Value2 = Utils.LatinicauCirilicuiCirilicauLatinicu(Polje.Value2.ToString());
+                    Polje.Value2 = Utils.ispravak(Polje.Value2.ToString());
                 }
                 catch
                 {
@@ -54,7 +52,7 @@ namespace Konvertor_za_MS.Excel_2013_2016_2019
                     // A formula is read as its computed value, and converting writes that value
                     // back over the formula. A boolean reads as True or False and is treated as
                     // text, which the tip warns against.
-                    string Field = (Polje.Value2).ToString();                                             
+                    string Field = Polje.Value2.ToString();                                             
                     // Only text with at least one listed Latin or Cyrillic letter is converted.
                     // Text holding only digits, punctuation or letters not listed, such as "QWXY",
                     // stays as it is.
@@ -90,13 +88,11 @@ namespace Konvertor_za_MS.Excel_2013_2016_2019
                         Field.Contains("у") || Field.Contains("в") || Field.Contains("з") || Field.Contains("ж")
                         || Field.Contains("NJ") || Field.Contains("DŽ") || Field.Contains("LJ"))
                     {
-                        Range cell = (Range)Polje;
-                        cell.Value2 = (Utils.LatinicauCirilicuiCirilicauLatinicu(Polje.Value2.ToString()));
+                        Polje.Value2 = Utils.LatinicauCirilicuiCirilicauLatinicu(Polje.Value2.ToString());
                         // This reads the cell again after the first write, so ispravak works on
                         // the converted text, not the original. Swapping the two steps would
                         // change the result.
-                        Range cell1 = (Range)Polje;
-                        cell1.Value2 = (Utils.ispravak(Polje.Value2.ToString()));
+                        Polje.Value2 = Utils.ispravak(Polje.Value2.ToString());
                     }
 
                 }
