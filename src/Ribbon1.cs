@@ -19,10 +19,10 @@ namespace Konvertor_za_MS.Excel_2013_2016_2019
 
         private void stari()
         {
-            Range File = Globals.ThisAddIn.Application.Selection as Range;
-            if (File == null)
+            Range Selekcija = Globals.ThisAddIn.Application.Selection as Range;
+            if (Selekcija == null)
                 return;
-            foreach (Range Polje in File.Cells)
+            foreach (Range Polje in Selekcija.Cells)
             {
                 try
                 {
@@ -37,13 +37,13 @@ namespace Konvertor_za_MS.Excel_2013_2016_2019
 
         private void Button1_Click(object sender, RibbonControlEventArgs e)
         {
-            Range File = Globals.ThisAddIn.Application.Selection as Range;
+            Range Selekcija = Globals.ThisAddIn.Application.Selection as Range;
             // A chart or shape selected instead of cells is no Range: there is nothing to convert.
-            if (File == null)
+            if (Selekcija == null)
                 return;
             // Whole selected columns or rows are walked cell by cell, with an interop read and
             // write per cell. That is why the tip asks the user to wait.
-            foreach (Range Polje in File.Cells)
+            foreach (Range Polje in Selekcija.Cells)
             {
                 // Any failing cell is skipped silently and the loop moves on. An empty cell fails
                 // here because its Value2 is null.
