@@ -20,8 +20,6 @@ namespace Konvertor_za_MS.Excel_2013_2016_2019
         private void stari()
         {
             Range Selekcija = Globals.ThisAddIn.Application.Selection as Range;
-            if (Selekcija == null)
-                return;
             foreach (Range Polje in Selekcija.Cells)
             {
                 try
